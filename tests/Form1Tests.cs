@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -34,6 +35,34 @@ namespace ATKcalc.Tests
 			Assert.True(form.Visible);
 			Assert.Equal("RF_ATKcalc", form.Text);
 			Assert.Equal(16, form.Icon.Width);
+		}
+
+		[Fact]
+		public void WeaponTypeFillsLVListFromItsFile()
+		{
+			ComboBox weaponList = Control<ComboBox>("WeaponList");
+			ComboBox lvList = Control<ComboBox>("LVList");
+			weaponList.SelectedItem = "ナイフ";
+			Assert.Equal(new object[] { "ナイフ Lv1", "ナイフ Lv21", "ナイフ Lv41" }, lvList.Items.Cast<object>());
+			lvList.SelectedIndex = 2;
+			weaponList.SelectedItem = "スロー";
+			Assert.Equal(new object[] { "スロー Lv1", "スロー Lv21", "スロー Lv41" }, lvList.Items.Cast<object>());
+			Assert.Equal("0-0", Control<TextBox>("BaseATK").Text);
+		}
+
+		[Fact]
+		public void BaseATKShowsTheChosenWeaponsRange()
+		{
+			TextBox baseATK = Control<TextBox>("BaseATK");
+			CheckBox intense = Control<CheckBox>("Intense_flg");
+			Control<ComboBox>("WeaponList").SelectedItem = "ナイフ";
+			Assert.Equal("0-0", baseATK.Text);
+			Control<ComboBox>("LVList").SelectedIndex = 1;
+			Assert.Equal("45-60", baseATK.Text);
+			intense.Checked = true;
+			Assert.Equal("58-78", baseATK.Text);
+			intense.Checked = false;
+			Assert.Equal("45-60", baseATK.Text);
 		}
 	}
 }
