@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -151,24 +152,22 @@ namespace ATKcalc.Tests
 		public void MutiAndGeneratorCountsFollowTheirTables()
 		{
 			Label dispPer = Control<Label>("Disp_per");
-			ComboBox muti = Control<ComboBox>("Muti_num");
-			ComboBox gene = Control<ComboBox>("Gene_num");
-			int[] mutiBonus = { 0, 5, 13, 25, 50, 80, 135, 200 };
-			int[] geneBonus = { 0, 4, 8, 12, 16, 20 };
-			for (int i = 0; i < mutiBonus.Length; i++)
+			var tables = new Dictionary<string, int[]>
 			{
-				muti.SelectedIndex = i;
-				Assert.Equal((100 + mutiBonus[i]) + "%", dispPer.Text);
-			}
-			muti.SelectedIndex = -1;
-			Assert.Equal("100%", dispPer.Text);
-			for (int i = 0; i < geneBonus.Length; i++)
+				{ "Muti_num", new[] { 0, 5, 13, 25, 50, 80, 135, 200 } },
+				{ "Gene_num", new[] { 0, 4, 8, 12, 16, 20 } },
+			};
+			foreach (var table in tables)
 			{
-				gene.SelectedIndex = i;
-				Assert.Equal((100 + geneBonus[i]) + "%", dispPer.Text);
+				ComboBox count = Control<ComboBox>(table.Key);
+				for (int i = 0; i < table.Value.Length; i++)
+				{
+					count.SelectedIndex = i;
+					Assert.Equal((100 + table.Value[i]) + "%", dispPer.Text);
+				}
+				count.SelectedIndex = -1;
+				Assert.Equal("100%", dispPer.Text);
 			}
-			gene.SelectedIndex = -1;
-			Assert.Equal("100%", dispPer.Text);
 		}
 
 		[Fact]
