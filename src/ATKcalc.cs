@@ -64,7 +64,9 @@ namespace ATKcalc
 		{
 			LVList.Items.Clear();
 			weaponnumber = 0;
-			TextFieldParser parser = new TextFieldParser(Application.StartupPath + "\\WeaponData\\" + WeaponList.SelectedItem.ToString() + ".csv", Encoding.GetEncoding("Shift_JIS"));
+			if (WeaponList.SelectedIndex != -1)
+			using (TextFieldParser parser = new TextFieldParser(Application.StartupPath + "\\WeaponData\\" + WeaponList.SelectedItem.ToString() + ".csv", Encoding.GetEncoding("Shift_JIS")))
+			{
 
             parser.TextFieldType = Microsoft.VisualBasic.FileIO.FieldType.Delimited;
             parser.SetDelimiters(",");
@@ -84,6 +86,7 @@ namespace ATKcalc
 				weaponATK[weaponnumber,4] = int.Parse(weapondata[weaponnumber,4]);
 				LVList.Items.Add(weapondata[weaponnumber,0]);
 				weaponnumber++;
+			}
 			}
 			calc();
         }

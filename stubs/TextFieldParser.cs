@@ -11,7 +11,7 @@ namespace Microsoft.VisualBasic.FileIO
 		Delimited
 	}
 
-	public class TextFieldParser
+	public class TextFieldParser : IDisposable
 	{
 		StreamReader reader;
 		string[] delimiters;
@@ -36,6 +36,11 @@ namespace Microsoft.VisualBasic.FileIO
 		public string[] ReadFields()
 		{
 			return reader.ReadLine().Split(delimiters, StringSplitOptions.None);
+		}
+
+		public void Dispose()
+		{
+			reader.Dispose();
 		}
 	}
 }
