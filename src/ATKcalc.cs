@@ -148,7 +148,7 @@ namespace ATKcalc
 			calc();
 		}
 
-		private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+		private void Gene_num_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			switch (Gene_num.SelectedIndex)
 			{

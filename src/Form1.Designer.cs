@@ -545,7 +545,7 @@ namespace ATKcalc
 			this.Gene_num.Name = "Gene_num";
 			this.Gene_num.Size = new System.Drawing.Size(50, 20);
 			this.Gene_num.TabIndex = 40;
-			this.Gene_num.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+			this.Gene_num.SelectedIndexChanged += new System.EventHandler(this.Gene_num_SelectedIndexChanged);
 			// 
 			// label6
 			// 
