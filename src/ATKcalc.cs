@@ -201,7 +201,7 @@ namespace ATKcalc
 			calc();
 		}
 
-		private void Pot_per_ValueChanged_1(object sender, EventArgs e)
+		private void Pot_per_ValueChanged(object sender, EventArgs e)
 		{
 			pot = (int)Pot_per.Value;
 			calc();
@@ -285,7 +285,7 @@ namespace ATKcalc
 			calc();
 		}
 
-		private void Special_flg_CheckedChanged_1(object sender, EventArgs e)
+		private void Special_flg_CheckedChanged(object sender, EventArgs e)
 		{
 			if (Special_flg.Checked)
 			{

@@ -255,7 +255,7 @@ namespace ATKcalc
 			this.Special_flg.TabIndex = 10;
 			this.Special_flg.Text = "ランカー補正";
 			this.Special_flg.UseVisualStyleBackColor = true;
-			this.Special_flg.CheckedChanged += new System.EventHandler(this.Special_flg_CheckedChanged_1);
+			this.Special_flg.CheckedChanged += new System.EventHandler(this.Special_flg_CheckedChanged);
 			// 
 			// Special_per
 			// 
@@ -470,7 +470,7 @@ namespace ATKcalc
 			this.Pot_per.Name = "Pot_per";
 			this.Pot_per.Size = new System.Drawing.Size(50, 19);
 			this.Pot_per.TabIndex = 34;
-			this.Pot_per.ValueChanged += new System.EventHandler(this.Pot_per_ValueChanged_1);
+			this.Pot_per.ValueChanged += new System.EventHandler(this.Pot_per_ValueChanged);
 			// 
 			// label3
 			// 
